@@ -83,6 +83,13 @@ namespace CALVILIO.Models.Feedback
     }
 
     /// <summary>
+    /// 硬件信息
+    /// </summary>
+    public class HardwareInfo
+    {
+    }
+
+    /// <summary>
     /// Bank holds only a name here, not a Bank of T, and Pertrol and Gas are fitted injection times
     /// for that bank.
     /// </summary>
